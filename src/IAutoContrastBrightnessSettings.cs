@@ -10,6 +10,6 @@ namespace Plugin.SEM.Interfaces
 	/// </summary>
 	public interface IAutoContrastBrightnessSettings : IAutofunctionSettings, ISettings, AutoFunctionLibrarySem.Interfaces.Settings.IAutoContrastBrightnessSettings, IXmlSettings
 	{
-		AutoContrastBrightnessType AutoContrastBrightnessType { get; set; }
+		Autofunctions.ACB.AutoContrastBrightnessType AutoContrastBrightnessType { get; set; }
 	}
 }

@@ -16,6 +16,6 @@ namespace Plugin.SEM.Interfaces
         ChamberPumpingStateHolder State { get; }
 
         event EventHandler<ChamberPumpingStateHolder> ChamberPumpingStateChanged;
-        event EventHandler<VacuumMode> VacuumModeTargetValueChanged;
+        event EventHandler<Rendario.Applications.SAL.Vacuum.VacuumMode> VacuumModeTargetValueChanged;
     }
 }

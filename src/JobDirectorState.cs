@@ -6,7 +6,7 @@ namespace Plugin.SEM.Interfaces
     /// <summary>
     /// Interop class that holds the state of an IJobDirector as a ref type.
     /// </summary>
-    public class JobDirectorState : EventArgs
+    public class JobDirectorState : System.EventArgs
     {
         /// <summary>
         /// Reads state and job once, so later director changes do not reach this object.

@@ -1,0 +1,9 @@
+namespace Plugin.SEM.Interfaces.DataStructures
+{
+    /// <summary>
+    /// Beam shift correction in x and y.
+    /// </summary>
+    public class BeamShiftXYCorrection
+    {
+    }
+}

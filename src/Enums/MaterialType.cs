@@ -1,0 +1,9 @@
+namespace Plugin.SEM.Interfaces.Enums
+{
+    /// <summary>
+    /// Kind of slicing material.
+    /// </summary>
+    public enum MaterialType
+    {
+    }
+}
