@@ -13,14 +13,13 @@ namespace AutoFunctionLibrarySem.Interfaces.Settings
 
     public interface IAutoStigmatorSettings { }
 
-    public enum AutoContrastBrightnessType { Unknown, ForceContrastMaximization, ForceServerACB }
+    public enum AutoContrastBrightnessType { ForceContrastMaximization, ForceServerACB, Unknown }
 }
 
 namespace AutoFunctionLibrarySem.Interfaces.Types
 {
     public enum AutoFunctionType
     {
-        Unknown,
         SourceTilt,
         ContrastBrightness,
         Focus,
@@ -28,10 +27,11 @@ namespace AutoFunctionLibrarySem.Interfaces.Types
         FocusCentering,
         Stigmator,
         StigmatorCentering,
-        PositionAlignment
+        PositionAlignment,
+        Unknown
     }
 
-    public enum AutoFunctionResult { Unknown, Ok, OK = Ok, Error, Unreliable, Abort, Manual, None }
+    public enum AutoFunctionResult { Ok, OK = Ok, Error, Unreliable, Abort, Manual, None, Unknown }
 
     public class ProgressEventArgs { }
 }
