@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows;
-using Plugin.SEM.Interfaces;
 using Plugin.SEM.Interfaces.DataStructures.EarlyTermination;
 using Xunit;
 
@@ -29,12 +28,12 @@ namespace Plugin.SEM.Interfaces.Tests
             public bool IsInitialRun { get; set; }
         }
 
-        private static EarlyTerminationSettings Build(bool byTime, bool rectangular, double maxSeconds)
+        private static EarlyTerminationSettings Build(bool rectangular, double maxSeconds)
         {
             var settings = new EarlyTerminationSettings(new EarlyTerminationConditionFactory());
             settings.BuildConditionsFromAcquisitionParameters(new Parameters
             {
-                TerminateBasedOnTime = byTime,
+                TerminateBasedOnTime = true,
                 MakeRectangularTileSet = rectangular,
                 MaximumRunTime = TimeSpan.FromSeconds(maxSeconds)
             });
@@ -44,7 +43,7 @@ namespace Plugin.SEM.Interfaces.Tests
         [Fact]
         public void PlainModeTerminatesOnlyOncePassedTimeExceedsMaximum()
         {
-            var settings = Build(true, false, 100);
+            var settings = Build(false, 100);
             var job = new Job { PassedRunTime = TimeSpan.FromSeconds(100) };
 
             Assert.False(settings.TerminationConditionsMet(job));
@@ -58,7 +57,7 @@ namespace Plugin.SEM.Interfaces.Tests
             var noCriterion = new Parameters { TerminateBasedOnTime = false, MaximumRunTime = TimeSpan.FromSeconds(1) };
             Assert.Empty(new EarlyTerminationConditionFactory().Create(noCriterion));
 
-            var settings = Build(true, false, 1);
+            var settings = Build(false, 1);
             var job = new Job { PassedRunTime = TimeSpan.FromSeconds(1000) };
             Assert.True(settings.TerminationConditionsMet(job));
             settings.BuildConditionsFromAcquisitionParameters(noCriterion);
@@ -69,7 +68,7 @@ namespace Plugin.SEM.Interfaces.Tests
         public void RectangularModeLooksAheadOverTheRunStartingAtTheCurrentTile()
         {
             // One straight run of 10 tiles at 2 s each: 100 s passed gives 120 s, over 115 s.
-            var settings = Build(true, true, 115);
+            var settings = Build(true, 115);
             var tiles = new List<Point>();
             for (int x = 0; x < 10; x++)
             {
