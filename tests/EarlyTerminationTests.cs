@@ -85,6 +85,10 @@ namespace Plugin.SEM.Interfaces.Tests
             job.CurrentTileCoord = Pair.Create(5, 0);
             job.PassedRunTime = TimeSpan.FromSeconds(1000);
             Assert.False(settings.TerminationConditionsMet(job));
+
+            // A job with no tiles has no run to look ahead over.
+            job.Tiles = new List<Point>();
+            Assert.False(settings.TerminationConditionsMet(job));
         }
 
         private static List<Point> Points(params int[] xy)
@@ -134,8 +138,6 @@ namespace Plugin.SEM.Interfaces.Tests
                 { new Point(0, 0), Points(0, 0, 1, 0) },
                 { new Point(0, 1), Points(0, 1, 1, 1) },
             }, condition.GenerateMakeRectTilesDictionary(Points(0, 0, 1, 0, 0, 1, 1, 1)));
-
-            Assert.Throws<ArgumentOutOfRangeException>(() => condition.GenerateMakeRectTilesDictionary(new List<Point>()));
         }
     }
 }

@@ -58,13 +58,13 @@ namespace Plugin.SEM.Interfaces.DataStructures.EarlyTermination
 
         /// <summary>
         /// Splits the tile path into straight runs keyed by each run's first tile; an empty list
-        /// throws on the first element.
+        /// gives an empty dictionary.
         /// </summary>
         public Dictionary<Point, List<Point>> GenerateMakeRectTilesDictionary(List<Point> tilesList, bool isInitialRun = false)
         {
             Dictionary<Point, List<Point>> makeRectTilesDict = new Dictionary<Point, List<Point>>();
             int index = 0;
-            Point currentElement = tilesList[0];
+            Point currentElement = tilesList.FirstOrDefault();
             while (index < tilesList.Count)
             {
                 var tileElement = tilesList[index];
