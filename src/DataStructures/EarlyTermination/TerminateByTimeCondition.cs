@@ -31,7 +31,7 @@ namespace Plugin.SEM.Interfaces.DataStructures.EarlyTermination
             if (makeRectangularTs)
             {
                 makeRectDict = GenerateMakeRectTilesDictionary(job.Tiles, job.IsInitialRun);
-                Point currentElement = new Point((double)job.CurrentTileCoord.X, (double)job.CurrentTileCoord.Y);
+                Point currentElement = new Point(job.CurrentTileCoord.X, job.CurrentTileCoord.Y);
                 // Only tiles that start a run are keys; on any other tile this returns false.
                 if (makeRectDict != null && makeRectDict.Count > 0 && makeRectDict.ContainsKey(currentElement))
                 {
