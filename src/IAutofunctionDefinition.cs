@@ -23,7 +23,7 @@ namespace Plugin.SEM.Interfaces
 		/// </summary>
 		void CopyFrom(IAutofunctionDefinition otherAfDefinition, bool alsoReducedArea);
 
-		bool IsTheSame(IAutofunctionDefinition otherAfDefinitiSon);
+		bool IsTheSame(IAutofunctionDefinition otherAfDefinition);
 	}
 
 
